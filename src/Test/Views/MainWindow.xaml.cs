@@ -17,6 +17,7 @@ namespace Test.Views
         public MainWindow()
         {
             InitializeComponent();
+            DataContext = new MainWindowViewModel();
         }
 
         private void LoadData(object sender, RoutedEventArgs e)
