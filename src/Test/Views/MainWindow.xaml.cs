@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows;
+using Syncfusion.Data;
+using Syncfusion.UI.Xaml.Grid;
 
 namespace Test.Views
 {
@@ -32,6 +34,43 @@ namespace Test.Views
             grid2.ItemsSource = TableData2;
             grid3.ItemsSource = TableData3;
             grid4.ItemsSource = TableData4;
+
+            foreach (var grid in new[] { grid1, grid2, grid3, grid4 })
+            {
+                if (grid.TableSummaryRows.Count == 0)
+                {
+                    grid.TableSummaryRows.Add(CreateSummaryRow("{Date_Text_Sum}", "{Sum:N2}"));
+                    grid.TableSummaryRows.Add(CreateSummaryRow("{Date_Text_Avg}", "{Average:N2}"));
+                }
+            }
+        }
+
+        private GridTableSummaryRow CreateSummaryRow(string dateFormat, string doubleFormat)
+        {
+            var row = new GridTableSummaryRow { ShowSummaryInRow = false };
+            row.SummaryColumns.Add(new GridSummaryColumn
+            {
+                Name = "Date",
+                MappingName = "Date",
+                SummaryType = SummaryType.Custom,
+                CustomAggregate = new CustomAggregate(),
+                Format = dateFormat
+            });
+            foreach (var property in typeof(DataStruct).GetProperties())
+            {
+                if (property.PropertyType == typeof(double))
+                {
+                    row.SummaryColumns.Add(new GridSummaryColumn
+                    {
+                        Name = property.Name,
+                        MappingName = property.Name,
+                        SummaryType = SummaryType.DoubleAggregate,
+                        Format = doubleFormat
+                    });
+                }
+            }
+
+            return row;
         }
 
         private List<DataStruct> GenerateData(Random rnd)
